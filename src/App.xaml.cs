@@ -1,0 +1,6 @@
+namespace WpfApplication4
+{
+    public partial class App : System.Windows.Application
+    {
+    }
+}
